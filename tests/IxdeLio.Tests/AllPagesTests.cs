@@ -1,0 +1,80 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace IxdeLio.Tests
+{
+    public class AllPagesTests
+    {
+        [Fact]
+        public void StartListsTheSessionsOfSubjectsTxt()
+        {
+            using (new DataFolder(DataFolder.Session(12), DataFolder.Session(15)))
+            {
+                AllPages form = Ui.Open();
+
+                Assert.Equal(2, form.AllPagesTable.Rows.Count);
+                DataGridViewCellCollection cells = form.AllPagesTable.Rows[1].Cells;
+                Assert.Equal(DataFolder.DefaultSubject, cells[0].Value);
+                Assert.Equal(new DateTime(2026, 9, 15).ToShortDateString(), cells[1].Value);
+                Assert.Equal(15, cells[2].Value);
+                Assert.Equal("2", Ui.Get<Label>(form, "AllPagesCount").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ClosingWritesTheSessionsBackForTheNextStart()
+        {
+            string sessions = DataFolder.Session(12) + DataFolder.Session(15);
+            using (new DataFolder(DataFolder.Session(12), DataFolder.Session(15)))
+            {
+                AllPages form = Ui.Open();
+                File.Delete("Subjects.txt");
+                form.Close();
+
+                Assert.Equal(sessions + "EndFile", File.ReadAllText("Subjects.txt"));
+                form = Ui.Open();
+                Assert.Equal(2, form.AllPagesTable.Rows.Count);
+                Assert.Equal(12, form.AllPagesTable.Rows[0].Cells[2].Value);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void MissingTeachersFileIsReportedAndNothingIsWritten()
+        {
+            using (new DataFolder(DataFolder.Session(12)))
+            {
+                File.Delete("Преподаватели.txt");
+                DateTime written = new DateTime(2000, 1, 1);
+                File.SetLastWriteTime("Subjects.txt", written);
+                string message = null;
+                Ui.WhenOpen("MessageBoxForm", box => message = Ui.Press(box, "OK"));
+
+                AllPages form = Ui.Open();
+
+                Assert.Equal("Не удалось считать файл: Преподаватели.txt", message);
+                Assert.True(form.IsDisposed);
+                Assert.Equal(written, File.GetLastWriteTime("Subjects.txt"));
+            }
+        }
+
+        [Fact]
+        public void ChartPanelShowsAverageMaxAndMin()
+        {
+            using (new DataFolder(DataFolder.Session(12), DataFolder.Session(15), DataFolder.Session(9)))
+            {
+                AllPages form = Ui.Open();
+                Ui.Click(Ui.Get<Label>(form, "OpenChart"));
+
+                Assert.Equal("<<", Ui.Get<Label>(form, "OpenChart").Text);
+                Assert.Equal("12", Ui.Get<Label>(form, "AverageAmountCount").Text);
+                Assert.Equal("15", Ui.Get<Label>(form, "MaxAmountCount").Text);
+                Assert.Equal("9", Ui.Get<Label>(form, "MinAmountCount").Text);
+                form.Close();
+            }
+        }
+    }
+}
