@@ -38,7 +38,10 @@ namespace IxdeLio
             AllPagesTable.Rows.Clear();
 
             if (!ExistAllFiles())
+            {
                 Close();
+                return;
+            }
 
             if( ReadFile() )
             {

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,7 +21,6 @@ namespace IxdeLio.Tests
                 Assert.Equal(new DateTime(2026, 9, 15).ToShortDateString(), cells[1].Value);
                 Assert.Equal(15, cells[2].Value);
                 Assert.Equal("2", Ui.Get<Label>(form, "AllPagesCount").Text);
-                form.Close();
             }
         }
 
@@ -38,7 +38,6 @@ namespace IxdeLio.Tests
                 form = Ui.Open();
                 Assert.Equal(2, form.AllPagesTable.Rows.Count);
                 Assert.Equal(12, form.AllPagesTable.Rows[0].Cells[2].Value);
-                form.Close();
             }
         }
 
@@ -52,9 +51,14 @@ namespace IxdeLio.Tests
                 File.SetLastWriteTime("Subjects.txt", written);
                 string message = null;
                 Ui.WhenOpen("MessageBoxForm", box => message = Ui.Press(box, "OK"));
+                Exception error = null;
+                ThreadExceptionEventHandler handler = (sender, e) => error = e.Exception;
+                Application.ThreadException += handler;
 
                 AllPages form = Ui.Open();
 
+                Application.ThreadException -= handler;
+                Assert.Null(error);
                 Assert.Equal("Не удалось считать файл: Преподаватели.txt", message);
                 Assert.True(form.IsDisposed);
                 Assert.Equal(written, File.GetLastWriteTime("Subjects.txt"));
@@ -67,13 +71,12 @@ namespace IxdeLio.Tests
             using (new DataFolder(DataFolder.Session(12), DataFolder.Session(15), DataFolder.Session(9)))
             {
                 AllPages form = Ui.Open();
-                Ui.Click(Ui.Get<Label>(form, "OpenChart"));
+                Ui.Raise(Ui.Get<Label>(form, "OpenChart"), "OnClick", EventArgs.Empty);
 
                 Assert.Equal("<<", Ui.Get<Label>(form, "OpenChart").Text);
                 Assert.Equal("12", Ui.Get<Label>(form, "AverageAmountCount").Text);
                 Assert.Equal("15", Ui.Get<Label>(form, "MaxAmountCount").Text);
                 Assert.Equal("9", Ui.Get<Label>(form, "MinAmountCount").Text);
-                form.Close();
             }
         }
     }
