@@ -83,7 +83,7 @@ namespace IxdeLio
             StudentsTable.Rows.Clear();
             for (int i = 0; i < Students.Length; i++)
             {
-                StudentsTable.Rows.Add(Students[i], "");
+                StudentsTable.Rows.Add(Students[i]);
 
                 StudentsTable.Rows[i].HeaderCell.Value = (i + 1).ToString();
 

@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -26,7 +28,7 @@ namespace IxdeLio.Tests
             Environment.CurrentDirectory = path;
             File.WriteAllLines("Студенты.txt", Students);
             File.WriteAllLines("Предметы.txt", new[] { DefaultSubject, "Базы данных (лекц)" });
-            File.WriteAllLines("Преподаватели.txt", new[] { "Орлов О.О./Белова Б.Б.", "Волков В.В." });
+            File.WriteAllLines("Преподаватели.txt", new[] { "Орлов О.О.", "Волков В.В./Белова Б.Б." });
             File.WriteAllText("Subjects.txt", string.Concat(sessions) + "EndFile");
         }
 
@@ -39,11 +41,14 @@ namespace IxdeLio.Tests
 
         public static string Session(int count)
         {
-            return Session(DefaultSubject, "Орлов О.О./Белова Б.Б.", new DateTime(2026, 9, count), "True/False/True", count);
+            return Session(DefaultSubject, "Орлов О.О.", new DateTime(2026, 9, count), "True/False/True", count);
         }
 
+        /// <summary>Closes the windows a test left open, before their saving can reach another folder.</summary>
         public void Dispose()
         {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Close();
             Environment.CurrentDirectory = previous;
             Directory.Delete(path, true);
         }
@@ -63,10 +68,19 @@ namespace IxdeLio.Tests
             return form;
         }
 
-        /// <summary>Clicks a control as the user would, through its Click event.</summary>
-        public static void Click(Control control)
+        /// <summary>Raises a control's event as the user's action would, through its On... method.</summary>
+        public static void Raise(Control control, string method, EventArgs e)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>Presses and releases the mouse on a row's first cell.</summary>
+        public static void ClickCell(DataGridView grid, int row)
+        {
+            Rectangle cell = grid.GetCellDisplayRectangle(0, row, false);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            Raise(grid, "OnMouseDown", e);
+            Raise(grid, "OnMouseUp", e);
         }
 
         /// <summary>
