@@ -34,18 +34,18 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPointCollection : PointPairList
     {
-        internal Chart Owner;
+        internal Control Owner;
 
         public new void Clear()
         {
             base.Clear();
-            Owner?.Draw();
+            Owner?.Invalidate();
         }
 
         public void AddXY(double x, double y)
         {
             Add(x, y);
-            Owner?.Draw();
+            Owner?.Invalidate();
         }
     }
 
@@ -65,7 +65,19 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Chart : Control, ISupportInitialize
     {
-        readonly ZedGraphControl graph = new ZedGraphControl { Dock = DockStyle.Fill };
+        /// <summary>ZedGraph's control, which hands the series over just before each paint.</summary>
+        sealed class Graph : ZedGraphControl
+        {
+            internal Chart Chart;
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                Chart.Draw();
+                base.OnPaint(e);
+            }
+        }
+
+        readonly Graph graph = new Graph { Dock = DockStyle.Fill };
 
         public List<ChartArea> ChartAreas { get; } = new List<ChartArea>();
         public List<Series> Series { get; } = new List<Series>();
@@ -80,6 +92,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             pane.YAxis.Title.IsVisible = false;
             pane.XAxis.MajorGrid.IsVisible = true;
             pane.YAxis.MajorGrid.IsVisible = true;
+            graph.Chart = this;
             Controls.Add(graph);
         }
 
@@ -90,12 +103,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public void EndInit()
         {
             foreach (Series series in Series)
-                series.Points.Owner = this;
-            Draw();
+                series.Points.Owner = graph;
         }
 
         /// <summary>Hands the series over to ZedGraph, as a line with its markers each.</summary>
-        internal void Draw()
+        void Draw()
         {
             GraphPane pane = graph.GraphPane;
             pane.CurveList.Clear();
@@ -125,7 +137,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 }
             }
             graph.AxisChange();
-            graph.Invalidate();
         }
     }
 }
