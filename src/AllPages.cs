@@ -101,6 +101,7 @@ namespace IxdeLio
                                 + " проверьте файл на корректность данных";
                             MessageBox.Show(str, "Error");
                             Close();
+                            return false;
                         }
 
                         bool[] checkDB = new bool[checkStr.Length];

@@ -47,22 +47,43 @@ namespace IxdeLio.Tests
             using (new DataFolder(DataFolder.Session(12)))
             {
                 File.Delete("Преподаватели.txt");
-                DateTime written = new DateTime(2000, 1, 1);
-                File.SetLastWriteTime("Subjects.txt", written);
-                string message = null;
-                Ui.WhenOpen("MessageBoxForm", box => message = Ui.Press(box, "OK"));
-                Exception error = null;
-                ThreadExceptionEventHandler handler = (sender, e) => error = e.Exception;
-                Application.ThreadException += handler;
-
-                AllPages form = Ui.Open();
-
-                Application.ThreadException -= handler;
-                Assert.Null(error);
-                Assert.Equal("Не удалось считать файл: Преподаватели.txt", message);
-                Assert.True(form.IsDisposed);
-                Assert.Equal(written, File.GetLastWriteTime("Subjects.txt"));
+                AssertStartFailsWith("Не удалось считать файл: Преподаватели.txt");
             }
+        }
+
+        [Fact]
+        public void ChecksLineShorterThanTheStudentsIsReportedAndNothingIsWritten()
+        {
+            string session = DataFolder.Session(DataFolder.DefaultSubject, "Орлов О.О.", new DateTime(2026, 9, 12), "True/False", 1);
+            using (new DataFolder(session))
+            {
+                AssertStartFailsWith("Ошибка чтения файла Subject.txt\n"
+                    + "Количество посещаемых (True/False) не совпадает с количеством студентов,"
+                    + " проверьте файл на корректность данных");
+            }
+        }
+
+        /// <summary>
+        /// Starts the program, answers its one error message with OK, and checks that the window is
+        /// gone with no exception and that Subjects.txt was left alone.
+        /// </summary>
+        static void AssertStartFailsWith(string expected)
+        {
+            DateTime written = new DateTime(2000, 1, 1);
+            File.SetLastWriteTime("Subjects.txt", written);
+            string message = null;
+            Ui.WhenOpen("MessageBoxForm", box => message = Ui.Press(box, "OK"));
+            Exception error = null;
+            ThreadExceptionEventHandler handler = (sender, e) => error = e.Exception;
+            Application.ThreadException += handler;
+
+            AllPages form = Ui.Open();
+
+            Application.ThreadException -= handler;
+            Assert.Null(error);
+            Assert.Equal(expected, message);
+            Assert.True(form.IsDisposed);
+            Assert.Equal(written, File.GetLastWriteTime("Subjects.txt"));
         }
 
         [Fact]
