@@ -166,8 +166,12 @@ namespace IxdeLio
 
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A double-click on the column headers names no session.
+            if (e.RowIndex < 0)
+                return;
+
             // index must be set before ShowDialog, since Save in the dialog writes through it.
-            index = AllPagesTable.CurrentRow.Index;
+            index = e.RowIndex;
             OnePage onePage = new OnePage(Pages[index], this, Subjects.ToArray(), Teachers.ToArray());
             onePage.ShowDialog();
 
@@ -182,8 +186,8 @@ namespace IxdeLio
         {
             // Saving only after a successful read keeps a failed or partial load from overwriting
             // Subjects.txt with the list in memory.
-            if(fileReadingSuccessfully)
-                WriteFile();
+            if(fileReadingSuccessfully && !WriteFile())
+                MessageBox.Show("Не удалось записать файл: Subjects.txt", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -449,7 +453,8 @@ namespace IxdeLio
             }
             // For counts 12, 15 and 9 the sum is 36, so the average is 12, the max 15 and the min
             // 9.
-            average /= Pages.Count;
+            if (Pages.Count > 0)
+                average /= Pages.Count;
 
             AverageAmountCount.Text = Math.Round(average, 3).ToString();
             MaxAmountCount.Text = max.ToString();
