@@ -27,9 +27,9 @@ namespace IxdeLio
             this.OpenChart = new System.Windows.Forms.Label();
             this.WarningText = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.InsertAfter = new System.Windows.Forms.Button();
-            this.InsertNew = new System.Windows.Forms.Button();
             this.InsertBefore = new System.Windows.Forms.Button();
+            this.InsertNew = new System.Windows.Forms.Button();
+            this.InsertAfter = new System.Windows.Forms.Button();
             this.DeleteThis = new System.Windows.Forms.Button();
             this.AllPagesTable = new System.Windows.Forms.DataGridView();
             this.Subject = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -111,9 +111,9 @@ namespace IxdeLio
             // 
             // panel2
             // 
-            this.panel2.Controls.Add(this.InsertAfter);
-            this.panel2.Controls.Add(this.InsertNew);
             this.panel2.Controls.Add(this.InsertBefore);
+            this.panel2.Controls.Add(this.InsertNew);
+            this.panel2.Controls.Add(this.InsertAfter);
             this.panel2.Controls.Add(this.DeleteThis);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel2.Location = new System.Drawing.Point(0, 444);
@@ -121,18 +121,18 @@ namespace IxdeLio
             this.panel2.Size = new System.Drawing.Size(566, 37);
             this.panel2.TabIndex = 1;
             // 
-            // InsertAfter
+            // InsertBefore
             // 
-            this.InsertAfter.FlatAppearance.BorderColor = System.Drawing.Color.Silver;
-            this.InsertAfter.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.InsertAfter.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
-            this.InsertAfter.Location = new System.Drawing.Point(3, 3);
-            this.InsertAfter.Name = "InsertAfter";
-            this.InsertAfter.Size = new System.Drawing.Size(70, 31);
-            this.InsertAfter.TabIndex = 2;
-            this.InsertAfter.Text = "Перед";
-            this.InsertAfter.UseVisualStyleBackColor = true;
-            this.InsertAfter.Click += new System.EventHandler(this.button3_Click);
+            this.InsertBefore.FlatAppearance.BorderColor = System.Drawing.Color.Silver;
+            this.InsertBefore.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.InsertBefore.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
+            this.InsertBefore.Location = new System.Drawing.Point(3, 3);
+            this.InsertBefore.Name = "InsertBefore";
+            this.InsertBefore.Size = new System.Drawing.Size(70, 31);
+            this.InsertBefore.TabIndex = 2;
+            this.InsertBefore.Text = "Перед";
+            this.InsertBefore.UseVisualStyleBackColor = true;
+            this.InsertBefore.Click += new System.EventHandler(this.button3_Click);
             // 
             // InsertNew
             // 
@@ -147,18 +147,18 @@ namespace IxdeLio
             this.InsertNew.UseVisualStyleBackColor = true;
             this.InsertNew.Click += new System.EventHandler(this.button1_Click);
             // 
-            // InsertBefore
+            // InsertAfter
             // 
-            this.InsertBefore.FlatAppearance.BorderColor = System.Drawing.Color.Silver;
-            this.InsertBefore.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.InsertBefore.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
-            this.InsertBefore.Location = new System.Drawing.Point(79, 3);
-            this.InsertBefore.Name = "InsertBefore";
-            this.InsertBefore.Size = new System.Drawing.Size(71, 31);
-            this.InsertBefore.TabIndex = 3;
-            this.InsertBefore.Text = "После";
-            this.InsertBefore.UseVisualStyleBackColor = true;
-            this.InsertBefore.Click += new System.EventHandler(this.button4_Click);
+            this.InsertAfter.FlatAppearance.BorderColor = System.Drawing.Color.Silver;
+            this.InsertAfter.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.InsertAfter.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
+            this.InsertAfter.Location = new System.Drawing.Point(79, 3);
+            this.InsertAfter.Name = "InsertAfter";
+            this.InsertAfter.Size = new System.Drawing.Size(71, 31);
+            this.InsertAfter.TabIndex = 3;
+            this.InsertAfter.Text = "После";
+            this.InsertAfter.UseVisualStyleBackColor = true;
+            this.InsertAfter.Click += new System.EventHandler(this.button4_Click);
             // 
             // DeleteThis
             // 
@@ -417,8 +417,8 @@ namespace IxdeLio
         private System.Windows.Forms.Label WarningText;
         private System.Windows.Forms.Button InsertNew;
         private System.Windows.Forms.Button DeleteThis;
-        private System.Windows.Forms.Button InsertAfter;
         private System.Windows.Forms.Button InsertBefore;
+        private System.Windows.Forms.Button InsertAfter;
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.DataGridViewTextBoxColumn Subject;
         private System.Windows.Forms.DataGridViewTextBoxColumn Date;

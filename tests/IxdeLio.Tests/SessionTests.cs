@@ -74,13 +74,13 @@ namespace IxdeLio.Tests
             using (new DataFolder(DataFolder.Session(12), DataFolder.Session(15)))
             {
                 AllPages form = Ui.Open();
-                Press(form, "InsertAfter");
+                Press(form, "InsertBefore");
 
                 Assert.Equal(NewRow(), Row(form, 0));
                 Assert.Equal(12, Row(form, 1)[2]);
 
                 Select(form, 2);
-                Press(form, "InsertAfter");
+                Press(form, "InsertBefore");
 
                 Assert.Equal(NewRow(), Row(form, 2));
                 Assert.Equal(15, Row(form, 3)[2]);
@@ -96,7 +96,7 @@ namespace IxdeLio.Tests
             {
                 AllPages form = Ui.Open();
                 Select(form, 0);
-                Press(form, "InsertBefore");
+                Press(form, "InsertAfter");
 
                 Assert.Equal(NewRow(), Row(form, 1));
                 Assert.Equal(new[] { 12, 1, 15 }, Pages(form).ConvertAll(page => page.GetCount()));
