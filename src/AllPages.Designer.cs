@@ -97,7 +97,7 @@ namespace IxdeLio
             this.OpenChart.Size = new System.Drawing.Size(19, 13);
             this.OpenChart.TabIndex = 7;
             this.OpenChart.Text = ">>";
-            this.OpenChart.Click += new System.EventHandler(this.label8_Click);
+            this.OpenChart.Click += new System.EventHandler(this.OpenChart_Click);
             // 
             // WarningText
             // 
@@ -132,7 +132,7 @@ namespace IxdeLio
             this.InsertBefore.TabIndex = 2;
             this.InsertBefore.Text = "Перед";
             this.InsertBefore.UseVisualStyleBackColor = true;
-            this.InsertBefore.Click += new System.EventHandler(this.button3_Click);
+            this.InsertBefore.Click += new System.EventHandler(this.InsertBefore_Click);
             // 
             // InsertNew
             // 
@@ -145,7 +145,7 @@ namespace IxdeLio
             this.InsertNew.TabIndex = 0;
             this.InsertNew.Text = "+";
             this.InsertNew.UseVisualStyleBackColor = true;
-            this.InsertNew.Click += new System.EventHandler(this.button1_Click);
+            this.InsertNew.Click += new System.EventHandler(this.InsertNew_Click);
             // 
             // InsertAfter
             // 
@@ -158,7 +158,7 @@ namespace IxdeLio
             this.InsertAfter.TabIndex = 3;
             this.InsertAfter.Text = "После";
             this.InsertAfter.UseVisualStyleBackColor = true;
-            this.InsertAfter.Click += new System.EventHandler(this.button4_Click);
+            this.InsertAfter.Click += new System.EventHandler(this.InsertAfter_Click);
             // 
             // DeleteThis
             // 
@@ -171,7 +171,7 @@ namespace IxdeLio
             this.DeleteThis.TabIndex = 1;
             this.DeleteThis.Text = "Удалить";
             this.DeleteThis.UseVisualStyleBackColor = true;
-            this.DeleteThis.Click += new System.EventHandler(this.button2_Click);
+            this.DeleteThis.Click += new System.EventHandler(this.DeleteThis_Click);
             // 
             // AllPagesTable
             // 
@@ -223,7 +223,7 @@ namespace IxdeLio
             this.AllPagesTable.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.AllPagesTable.Size = new System.Drawing.Size(566, 424);
             this.AllPagesTable.TabIndex = 0;
-            this.AllPagesTable.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
+            this.AllPagesTable.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.AllPagesTable_CellDoubleClick);
             // 
             // Subject
             // 
@@ -382,7 +382,7 @@ namespace IxdeLio
             this.AttendanceShow.TabIndex = 9;
             this.AttendanceShow.Text = "Посещаемость";
             this.AttendanceShow.UseVisualStyleBackColor = true;
-            this.AttendanceShow.Click += new System.EventHandler(this.button5_Click);
+            this.AttendanceShow.Click += new System.EventHandler(this.AttendanceShow_Click);
             // 
             // AllPages
             // 

@@ -164,7 +164,7 @@ namespace IxdeLio
             return true;
         }
 
-        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void AllPagesTable_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A double-click on the column headers names no session.
             if (e.RowIndex < 0)
@@ -190,7 +190,7 @@ namespace IxdeLio
                 MessageBox.Show("Не удалось записать файл: Subjects.txt", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void InsertNew_Click(object sender, EventArgs e)
         {
             if (!ReadFileFromStudents())
             {
@@ -216,7 +216,7 @@ namespace IxdeLio
 
             DrawChart();
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void DeleteThis_Click(object sender, EventArgs e)
         {
             if (Pages.Count == 0 || AllPagesTable.CurrentCellAddress.Y < 0)
                 return;
@@ -237,7 +237,7 @@ namespace IxdeLio
 
             DrawChart();
         }
-        private void button3_Click(object sender, EventArgs e)
+        private void InsertBefore_Click(object sender, EventArgs e)
         {
             if (!ReadFileFromStudents())
             {
@@ -268,7 +268,7 @@ namespace IxdeLio
 
             DrawChart();
         }
-        private void button4_Click(object sender, EventArgs e)
+        private void InsertAfter_Click(object sender, EventArgs e)
         {
             if (!ReadFileFromStudents())
             {
@@ -401,7 +401,7 @@ namespace IxdeLio
             return Students;
         }
 
-        private void label8_Click(object sender, EventArgs e)
+        private void OpenChart_Click(object sender, EventArgs e)
         {
             // With no sessions the chart panel is never opened.
             if (Pages.Count == 0) return;
@@ -420,7 +420,7 @@ namespace IxdeLio
                 OpenChart.Text = ">>";
             }
         }
-        private void button5_Click(object sender, EventArgs e)
+        private void AttendanceShow_Click(object sender, EventArgs e)
         {
             // The dialog gets the same lists, not copies made here, along with this form.
             Attendance attendance = new Attendance(Students, Pages, this);

@@ -41,7 +41,7 @@ namespace IxdeLio
             Teachers = _Teachers;
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void OnePage_Load(object sender, EventArgs e)
         {
             List<string> StudentsList = all.GetStudents();
 
@@ -138,7 +138,7 @@ namespace IxdeLio
             return count;
         }
 
-        private void dataGridView1_MouseUp(object sender, MouseEventArgs e)
+        private void StudentsTable_MouseUp(object sender, MouseEventArgs e)
         {
             if (StudentsTable.CurrentCell != null && StudentsTable.CurrentCell.ColumnIndex == 0)
             {
@@ -160,7 +160,7 @@ namespace IxdeLio
             StudentsTable.CurrentCell = null;
         }
 
-        private void dataGridView1_KeyDown(object sender, KeyEventArgs e)
+        private void StudentsTable_KeyDown(object sender, KeyEventArgs e)
         {
             // Arrow, Tab and Space are swallowed so keyboard navigation cannot move the current
             // cell; marks change only through mouse clicks.
@@ -180,12 +180,12 @@ namespace IxdeLio
             }
         }
 
-        private void dataGridView1_CurrentCellChanged(object sender, EventArgs e)
+        private void StudentsTable_CurrentCellChanged(object sender, EventArgs e)
         {
             StudentCount.Text = ReturnCount().ToString();
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void ListSubjects_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = ListSubjects.SelectedIndex;
 
@@ -201,7 +201,7 @@ namespace IxdeLio
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void ComeBack_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -321,9 +321,9 @@ namespace IxdeLio
             StudentsTable.RowsDefaultCellStyle = rowsStyle;
             StudentsTable.Size = new Size(510, 358);
             StudentsTable.TabIndex = 6;
-            StudentsTable.CurrentCellChanged += new EventHandler(dataGridView1_CurrentCellChanged);
-            StudentsTable.KeyDown += new KeyEventHandler(dataGridView1_KeyDown);
-            StudentsTable.MouseUp += new MouseEventHandler(dataGridView1_MouseUp);
+            StudentsTable.CurrentCellChanged += new EventHandler(StudentsTable_CurrentCellChanged);
+            StudentsTable.KeyDown += new KeyEventHandler(StudentsTable_KeyDown);
+            StudentsTable.MouseUp += new MouseEventHandler(StudentsTable_MouseUp);
 
             ListSubjects.BackColor = Color.White;
             ListSubjects.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -336,7 +336,7 @@ namespace IxdeLio
             ListSubjects.Name = "ListSubjects";
             ListSubjects.Size = new Size(312, 26);
             ListSubjects.TabIndex = 7;
-            ListSubjects.SelectedIndexChanged += new EventHandler(comboBox1_SelectedIndexChanged);
+            ListSubjects.SelectedIndexChanged += new EventHandler(ListSubjects_SelectedIndexChanged);
 
             StudentCount.AutoSize = true;
             StudentCount.Font = new Font("Microsoft Sans Serif", 12F);
@@ -358,7 +358,7 @@ namespace IxdeLio
             ComeBack.TabIndex = 11;
             ComeBack.Text = "All";
             ComeBack.UseVisualStyleBackColor = false;
-            ComeBack.Click += new EventHandler(button1_Click);
+            ComeBack.Click += new EventHandler(ComeBack_Click);
 
             ListTeachers.BorderStyle = BorderStyle.None;
             ListTeachers.Font = new Font("Microsoft Sans Serif", 12F);
@@ -430,7 +430,7 @@ namespace IxdeLio
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Один предмет";
             this.FormClosing += new FormClosingEventHandler(OnePage_FormClosing);
-            this.Load += new EventHandler(Form1_Load);
+            this.Load += new EventHandler(OnePage_Load);
             ((ISupportInitialize)StudentsTable).EndInit();
             panel3.ResumeLayout(false);
             panel2.ResumeLayout(false);
