@@ -128,10 +128,8 @@ namespace IxdeLio
 
             for (int i = 0; i < StudentsTable.Rows.Count; i++)
             {
-                // Presence is read back from the cell colour itself, so this comparison only
-                // counts marks while StudentTrue stays LightGreen; changing one colour without the
-                // other makes every count zero.
-                if (StudentsTable.Rows[i].Cells[0].Style.BackColor == Color.LightGreen)
+                // Presence is read back from the cell colour itself.
+                if (StudentsTable.Rows[i].Cells[0].Style.BackColor == StudentTrue)
                     count++;
             }
 
@@ -142,7 +140,7 @@ namespace IxdeLio
         {
             if (StudentsTable.CurrentCell != null && StudentsTable.CurrentCell.ColumnIndex == 0)
             {
-                if (StudentsTable.CurrentCell.Style.BackColor == Color.LightGreen)
+                if (StudentsTable.CurrentCell.Style.BackColor == StudentTrue)
                 {
                     StudentsTable.CurrentRow.Cells[0].Style.BackColor = StudentFalse;
                     StudentsTable.CurrentRow.Cells[0].Style.ForeColor = ForeCellsColorFalse;
@@ -228,7 +226,7 @@ namespace IxdeLio
             {
                 // Only the first Students.Length rows are read; rows and students share the same
                 // order from loading.
-                if (StudentsTable.Rows[i].Cells[0].Style.BackColor == Color.LightGreen)
+                if (StudentsTable.Rows[i].Cells[0].Style.BackColor == StudentTrue)
                     check[i] = true;
             }
 
