@@ -32,12 +32,12 @@ namespace IxdeLio
         private Color StudentFalse = Color.White;
         private IContainer components = null;
 
-        public OnePage(Page _page, AllPages _all, string[] _Subject, string[] _Teachers)
+        public OnePage(Page _page, AllPages _all, string[] _Subjects, string[] _Teachers)
         {
             InitializeComponent();
             page = _page;
             all = _all;
-            Subjects = _Subject;
+            Subjects = _Subjects;
             Teachers = _Teachers;
         }
 
@@ -54,8 +54,7 @@ namespace IxdeLio
             string SubjectWriteData = Subjects[0];
             int StudentsCount = 0;
             bool[] CheckStudents = new bool[Students.Length];
-            DateTime WriteDate = new DateTime();
-            WriteDate = DateTime.Now;
+            DateTime WriteDate = DateTime.Now;
 
             if (page != null)
             {
@@ -89,7 +88,7 @@ namespace IxdeLio
 
                 // CheckStudents must hold at least one entry per student; a saved page whose check
                 // array is shorter than the current student list throws here.
-                if (CheckStudents[i] == true)
+                if (CheckStudents[i])
                 {
                     StudentsTable.Rows[i].Cells[0].Style.BackColor = StudentTrue;
                     StudentsTable.Rows[i].Cells[0].Style.ForeColor = ForeCellsColorTrue;
