@@ -33,7 +33,7 @@ namespace IxdeLio
             this.AllPagesTable = new System.Windows.Forms.DataGridView();
             this.Subject = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Date = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Count = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.Presence = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.panel1.SuspendLayout();
             this.panel2.SuspendLayout();
             this.panel3.SuspendLayout();
@@ -180,7 +180,7 @@ namespace IxdeLio
             this.AllPagesTable.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Subject,
             this.Date,
-            this.Count});
+            this.Presence});
             cellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             cellStyle.BackColor = System.Drawing.SystemColors.Window;
             cellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -225,14 +225,14 @@ namespace IxdeLio
             this.Date.ReadOnly = true;
             this.Date.Width = 105;
             // 
-            // Count
+            // Presence
             // 
-            this.Count.HeaderText = "Присутствие";
-            this.Count.Name = "Count";
-            this.Count.ReadOnly = true;
-            this.Count.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.Count.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.Count.Width = 130;
+            this.Presence.HeaderText = "Присутствие";
+            this.Presence.Name = "Presence";
+            this.Presence.ReadOnly = true;
+            this.Presence.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Presence.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.Presence.Width = 130;
             // 
             // AbsenceSubjects
             // 
@@ -269,7 +269,7 @@ namespace IxdeLio
         private System.Windows.Forms.Label UnAttendanceCount;
         private System.Windows.Forms.DataGridViewTextBoxColumn Subject;
         private System.Windows.Forms.DataGridViewTextBoxColumn Date;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn Count;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn Presence;
         private System.Windows.Forms.Label StudentName;
     }
 }
