@@ -24,17 +24,14 @@ namespace IxdeLio
 
         private void AbsenceSubjects_Load(object sender, EventArgs e)
         {
-            string subject;
-            DateTime date;
-            bool check;
             int count = 0;
             for (int i = 0; i < Pages.Count; i++)
             {
-                subject = Pages[i].GetSubject();
-                date = Pages[i].GetDate();
+                string subject = Pages[i].GetSubject();
+                DateTime date = Pages[i].GetDate();
                 // Index picks this student's mark on every page, so each page's check list needs
                 // an entry at that position.
-                check = Pages[i].GetCheck()[index];
+                bool check = Pages[i].GetCheck()[index];
                 if (check)
                     count++;
                 AllPagesTable.Rows.Add(subject, date.ToShortDateString(), check);
