@@ -436,11 +436,10 @@ namespace IxdeLio
             int min = Pages.Count > 0 ? Pages[0].GetCount() : 15;
             double average = 0;
 
-            int count = 0;
             ChartAttendance.Series[0].Points.Clear();
             for(int i = 0; i < Pages.Count; i++)
             {
-                count = Pages[i].GetCount();
+                int count = Pages[i].GetCount();
                 if (count > max)
                     max = count;
 
