@@ -100,7 +100,6 @@ namespace IxdeLio
                                 + "Количество посещаемых (True/False) не совпадает с количеством студентов,"
                                 + " проверьте файл на корректность данных";
                             MessageBox.Show(str, "Error");
-                            Close();
                             return false;
                         }
 
